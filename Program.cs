@@ -4,10 +4,9 @@ using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 
-var menu = new RoomMenu { Input = new InputField(), GameInputUI = new GameObject() };
+var menu = new RoomMenu { Input = new InputField { text = string.Join(" ", args) }, GameInputUI = new GameObject() };
 menu.CreateGameUI();
 Console.WriteLine("Game input shows: " + menu.GameInputUI.activeSelf);
-menu.Input.text = args.Length > 0 ? args[0] : "";
 menu.LaunchServer();
 menu.LaunchClient();
 

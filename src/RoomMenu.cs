@@ -38,15 +38,16 @@ public class RoomMenu : Bolt.GlobalEventListener
 
     public override void SessionListUpdated(Map<System.Guid, UdpSession> sessionList)
     {
-            //needs to loop through all game sessions
+            //needs to loop through the game sessions
         foreach (var session in sessionList)
         {
             UdpSession photonSession = session.Value as UdpSession;
 
-            // Only Photon-sourced sessions are joined; sessions from other sources are skipped.
-            if (photonSession != null && photonSession.Source == UdpKit.UdpSessionSource.Photon)
+            // One Photon-sourced session is joined, none once connected; other sources are skipped.
+            if (photonSession != null && photonSession.Source == UdpKit.UdpSessionSource.Photon && !BoltNetwork.IsConnected)
             {
                 BoltNetwork.Connect(photonSession);
+                return;
             }
         }
     }

@@ -1,5 +1,4 @@
-// Stand-in for Photon Bolt and UdpKit: plays Bolt and the Photon cloud in this process,
-// with only the members that src/ calls.
+// Stand-in for Photon Bolt, UdpKit and the Photon cloud, run in this process: only the members src/ calls.
 using System;
 using System.Collections.Generic;
 using UdpKit;
@@ -47,7 +46,7 @@ namespace Bolt.Matchmaking
     {
         public static void CreateSession(string sessionID)
         {
-            BoltNetwork.Sessions[Guid.NewGuid()] = new UdpSession { HostName = sessionID, Source = UdpSessionSource.Photon };
+            BoltNetwork.Sessions[Guid.NewGuid()] = new UdpSession { HostName = sessionID };
             Console.WriteLine("Created session " + sessionID);
         }
     }
@@ -63,7 +62,7 @@ public static class BoltLauncher
 
     public static void StartClient()
     {
-        BoltNetwork.IsServer = false;
+        BoltNetwork.IsServer = BoltNetwork.IsConnected = false;
         Bolt.GlobalEventListener.All.ForEach(listener =>
         {
             listener.BoltStartDone();
@@ -75,6 +74,7 @@ public static class BoltLauncher
 public static class BoltNetwork
 {
     public static bool IsServer;
+    public static bool IsConnected;
 
     internal static readonly Map<Guid, UdpSession> Sessions = new();
 
@@ -85,6 +85,7 @@ public static class BoltNetwork
 
     public static void Connect(UdpSession session)
     {
+        IsConnected = true;
         Console.WriteLine("Joined session " + session.HostName);
     }
 }

@@ -29,6 +29,7 @@ public class RoomMenuTests
     [Fact]
     public void SessionListJoinsOnlyPhoton()
     {
+        BoltNetwork.IsConnected = false;
         var sessions = new Map<Guid, UdpSession>
         {
             [Guid.NewGuid()] = new UdpSession { HostName = "lan", Source = UdpSessionSource.Lan },
@@ -36,6 +37,7 @@ public class RoomMenuTests
             [Guid.NewGuid()] = new UdpSession { HostName = "cloud" },
         };
         Assert.Equal("Joined session cloud\n", Printed(() => Menu.SessionListUpdated(sessions)));
+        Assert.Empty(Printed(() => Menu.SessionListUpdated(sessions)));
     }
 
     [Fact]
