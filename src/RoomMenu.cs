@@ -41,7 +41,7 @@ public class RoomMenu : Bolt.GlobalEventListener
             //needs to loop through the game sessions
         foreach (var session in sessionList)
         {
-            UdpSession photonSession = session.Value as UdpSession;
+            UdpSession photonSession = session.Value;
 
             // One Photon-sourced session is joined, none once connected; other sources are skipped.
             if (photonSession != null && photonSession.Source == UdpKit.UdpSessionSource.Photon && !BoltNetwork.IsConnected)
